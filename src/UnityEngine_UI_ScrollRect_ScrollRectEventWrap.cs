@@ -1,8 +1,5 @@
 public class UnityEngine_UI_ScrollRect_ScrollRectEventWrap
 {
-	public UnityEngine_UI_ScrollRect_ScrollRectEventWrap()
-	{
-	}
 	public static void Register(LuaInterface.LuaState L)
 	{
 		// Naming the UnityEvent<Vector2> base lets scripts reach inherited members.
